@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace Mitevex.ApiClient.EntityManagement
 {
+    using System = global::System;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.6.1.0 (NJsonSchema v11.5.1.0 (Newtonsoft.Json v13.0.0.0))")]
     public class StreamResponseExtended 

@@ -1,0 +1,6 @@
+namespace Mitevex.ApiClient.EntityManagement.Services;
+
+public interface IEntityManagementClientFactory
+{
+    IEntityManagementApiClient CreateClient(string address);
+}
