@@ -19,8 +19,8 @@ public class DeviceTests : StandInTest
         await Client.CreateTagAsync(new TagCreateRequest { Name = "Yard" });
         await Client.UpdateTagAsync(tag.Id, new TagUpdateRequest { Name = "Gate & fence" });
         Assert.Equal("Gate & fence", (await Client.GetTagByIdAsync(tag.Id)).Data.Name);
-        // The search text is escaped: '&' and the space reach the stand-in as part of the value.
-        Assert.Equal(tag.Id, Assert.Single((await Client.GetWithOrderFilterPagination4Async(null, null, null, "E & F", null, null, null, true, null, null, null, null, null)).Data.Items).Id);
+        // The search text is escaped: unescaped, '&' would end the value and every tag would match.
+        Assert.Equal(tag.Id, Assert.Single((await Client.GetWithOrderFilterPagination4Async(null, null, null, "& FENCE", null, null, null, true, null, null, null, null, null)).Data.Items).Id);
         await Client.DeleteTagAsync(tag.Id);
         Assert.Equal("Yard", Assert.Single((await Client.GetAllAsync()).Data).Name);
     }
