@@ -8,7 +8,7 @@ using Mitevex.ApiClient.EntityManagement.Extensions;
 using Mitevex.ApiClient.EntityManagement.Services;
 
 var address = args.Length > 0 ? args[0] : "http://localhost:5000";
-using var services = new ServiceCollection().AddEntityManagementClientFactory(new ApiClientOptions()).BuildServiceProvider();
+using var services = new ServiceCollection().AddEntityManagementClientFactory(new ApiClientOptions { Url = address }).BuildServiceProvider();
 var client = services.GetRequiredService<IEntityManagementClientFactory>().CreateClient(address);
 
 var server = (await client.CreateVideoServerAsync(new VideoServerCreateRequest { Name = "Server 1" })).Data;

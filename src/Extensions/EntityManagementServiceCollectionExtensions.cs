@@ -13,14 +13,10 @@ public static class EntityManagementServiceCollectionExtensions
     {
         // The client name matches the one the factory passes to IHttpClientFactory, which ties the
         // registered handler pipeline to the clients it creates. Each created client then gets its
-        // own base address.
-        var defaultClientOptions = new ApiClientOptions
-        {
-            Url = "http://localhost:5000",
-            ClientName = Constants.DefaultEntityManagementApiHttpClientName
-        };
+        // own base address. The caller's other options are kept.
+        clientOptions.ClientName = Constants.DefaultEntityManagementApiHttpClientName;
 
-        services.AddEntityManagementClient(defaultClientOptions, clientCredentials);
+        services.AddEntityManagementClient(clientOptions, clientCredentials);
         // Scoped, so each scope gets its own factory instance over the shared IHttpClientFactory.
         services.AddScoped<IEntityManagementClientFactory, EntityManagementClientFactory>();
 

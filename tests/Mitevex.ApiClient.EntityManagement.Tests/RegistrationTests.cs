@@ -10,14 +10,14 @@ public class RegistrationTests : StandInTest
     [Fact]
     public async Task FactoryClientReachesTheGivenAddressAndRejectsABlankOne()
     {
-        var factory = new ServiceCollection()
-            .AddEntityManagementClientFactory(new ApiClientOptions())
-            .BuildServiceProvider()
-            .GetRequiredService<IEntityManagementClientFactory>();
+        var services = new ServiceCollection()
+            .AddEntityManagementClientFactory(new ApiClientOptions { Url = App.Urls.First() })
+            .BuildServiceProvider();
+        var factory = services.GetRequiredService<IEntityManagementClientFactory>();
 
         Assert.Throws<ArgumentNullException>(() => factory.CreateClient(" "));
         var created = await factory.CreateClient(App.Urls.First()).CreateTagAsync(new TagCreateRequest { Name = "Entrance" });
-        // The registered client (options.Url) reads what the factory's client stored at the same address.
-        Assert.Equal("Entrance", (await Client.GetTagByIdAsync(created.Data.Id)).Data.Name);
+        // The client registered with it reaches the caller's options.Url and reads what the factory's client stored.
+        Assert.Equal("Entrance", (await services.GetRequiredService<IEntityManagementApiClient>().GetTagByIdAsync(created.Data.Id)).Data.Name);
     }
 }
