@@ -11,7 +11,7 @@ public static class EntityManagementServer
         var missing = Results.NotFound();
 
         List<JsonObject> All(string collection) => store.TryGetValue(collection, out var items) ? items : store[collection] = [];
-        JsonObject? Find(string collection, Guid id) => All(collection).FirstOrDefault(x => G(x["id"]) == id);
+        JsonObject? Find(string collection, Guid id) => All(collection).FirstOrDefault(x => Id(x["id"]) == id);
         JsonObject Create(string collection, JsonObject item)
         {
             item["id"] = Guid.NewGuid().ToString();
@@ -35,22 +35,22 @@ public static class EntityManagementServer
             var view = item.DeepClone().AsObject();
             if (collection == "streams")
             {
-                view["cameraName"] = Find("cameras", G(item["cameraId"]))?["name"]?.DeepClone();
-                view["videoServerName"] = Find("video-servers", G(item["videoServerId"]))?["name"]?.DeepClone();
+                view["cameraName"] = Find("cameras", Id(item["cameraId"]))?["name"]?.DeepClone();
+                view["videoServerName"] = Find("video-servers", Id(item["videoServerId"]))?["name"]?.DeepClone();
             }
             if (collection == "camera-layouts")
                 view["cells"] = Arr(Ids(item["cameraIds"]).Select(id =>
                     new JsonObject { ["cameraId"] = id.ToString(), ["cameraName"] = Find("cameras", id)?["name"]?.DeepClone(), ["availableStreams"] = CameraStreams(id) }));
             return collection == "tree-nodes" ? Node(item, true) : view;
         }
-        JsonArray CameraStreams(Guid cameraId) => Arr(All("streams").Where(s => G(s["cameraId"]) == cameraId)
+        JsonArray CameraStreams(Guid cameraId) => Arr(All("streams").Where(s => Id(s["cameraId"]) == cameraId)
             .Select(s => With(Pick(s, "name", "streamType", "streamUrl"), "streamId", s["id"]!.DeepClone())));
-        JsonObject Gallery(JsonObject camera) => With(Pick(camera, "id", "name", "isBlocked"), "availableStreams", CameraStreams(G(camera["id"])));
-        JsonObject Extended(JsonObject stream) => With(View("streams", stream), "videoServer", Find("video-servers", G(stream["videoServerId"]))?.DeepClone());
+        JsonObject Gallery(JsonObject camera) => With(Pick(camera, "id", "name", "isBlocked"), "availableStreams", CameraStreams(Id(camera["id"])));
+        JsonObject Extended(JsonObject stream) => With(View("streams", stream), "videoServer", Find("video-servers", Id(stream["videoServerId"]))?.DeepClone());
         JsonObject Node(JsonObject node, bool withDevices)
         {
             var view = node.DeepClone().AsObject();
-            view["children"] = Arr(All("tree-nodes").Where(c => G(c["parentId"]) == G(node["id"])).Select(c => Node(c, withDevices)));
+            view["children"] = Arr(All("tree-nodes").Where(c => Id(c["parentId"]) == Id(node["id"])).Select(c => Node(c, withDevices)));
             if (withDevices)
                 view["devices"] = Arr(NodeDevices(node).Select(d => Pick(d, "id", "name", "deviceType")));
             return view;
@@ -59,12 +59,12 @@ public static class EntityManagementServer
         // Devices are the cameras and sensors; a device is assigned when a tree node holds it.
         IEnumerable<JsonObject> Devices() => All("cameras").Select(c => With(c.DeepClone().AsObject(), "deviceType", "Camera"))
             .Concat(All("sensors").Select(s => With(s.DeepClone().AsObject(), "deviceType", "Sensor")));
-        IEnumerable<JsonObject> NodeDevices(JsonObject node) => Devices().Where(d => Ids(node["deviceIds"]).Contains(G(d["id"])));
+        IEnumerable<JsonObject> NodeDevices(JsonObject node) => Devices().Where(d => Ids(node["deviceIds"]).Contains(Id(d["id"])));
         bool InNodesAndTags(JsonObject device, JsonNode? filter)
         {
             var nodeIds = Ids(filter?["treeNodeIds"]);
             var tagIds = Ids(filter?["tagIds"]);
-            return (nodeIds.Count == 0 || All("tree-nodes").Any(n => nodeIds.Contains(G(n["id"])) && Ids(n["deviceIds"]).Contains(G(device["id"]))))
+            return (nodeIds.Count == 0 || All("tree-nodes").Any(n => nodeIds.Contains(Id(n["id"])) && Ids(n["deviceIds"]).Contains(Id(device["id"]))))
                 && (tagIds.Count == 0 || Ids(device["tagIds"]).Any(tagIds.Contains));
         }
         bool OnMap(JsonObject device, JsonNode search) => InNodesAndTags(device, search)
@@ -89,7 +89,7 @@ public static class EntityManagementServer
         app.MapGet("api/cameras/gallery", (HttpRequest request) => Page(All("cameras").Select(Gallery), request));
         app.MapGet("api/cameras/gallery/{id:guid}", (Guid id) => Find("cameras", id) is { } x ? Ok(Gallery(x)) : missing);
         app.MapGet("api/cameras/{id:guid}/presets", (Guid id) => Find("cameras", id) is null ? missing
-            : Ok(Arr(All("presets").Where(p => G(p["cameraId"]) == id).Select(p => View("presets", p)))));
+            : Ok(Arr(All("presets").Where(p => Id(p["cameraId"]) == id).Select(p => View("presets", p)))));
         app.MapPut("api/presets/{id:guid}/snapshot", (Guid id) => Set("presets", id, x => x["snapshotAt"] = DateTimeOffset.UtcNow));
 
         app.MapGet("api/camera-layouts/my", (string? category) => Ok(Arr(All("camera-layouts")
@@ -99,15 +99,15 @@ public static class EntityManagementServer
         app.MapPost("api/camera-layouts/{id:guid}/shares", (Guid id, JsonObject body) => Find("camera-layouts", id) is null
             ? missing : Ok(Create("shares", With(body, "layoutId", id.ToString()))));
         app.MapGet("api/camera-layouts/{id:guid}/shares", (Guid id) => Find("camera-layouts", id) is null
-            ? missing : Ok(Arr(All("shares").Where(s => G(s["layoutId"]) == id).Select(s => s.DeepClone()))));
+            ? missing : Ok(Arr(All("shares").Where(s => Id(s["layoutId"]) == id).Select(s => s.DeepClone()))));
 
         app.MapGet("api/streams/{id:guid}/extended", (Guid id) => Find("streams", id) is { } x ? Ok(Extended(x)) : missing);
-        app.MapPost("api/streams/by-ids", (List<Guid> ids) => Ok(Arr(All("streams").Where(s => ids.Contains(G(s["id"]))).Select(Extended))));
+        app.MapPost("api/streams/by-ids", (List<Guid> ids) => Ok(Arr(All("streams").Where(s => ids.Contains(Id(s["id"]))).Select(Extended))));
         app.MapGet("api/streams/{id:guid}/archive-summary", (Guid id) =>
         {
             if (Find("streams", id) is null)
                 return missing;
-            var archives = All("video-archives").Where(a => G(a["streamId"]) == id).ToList();
+            var archives = All("video-archives").Where(a => Id(a["streamId"]) == id).ToList();
             return Ok(new JsonObject
             {
                 ["streamId"] = id.ToString(), ["totalSegments"] = archives.Count,
@@ -120,10 +120,10 @@ public static class EntityManagementServer
 
         app.MapGet("api/devices", (HttpRequest request) => Page(Devices(), request));
         app.MapGet("api/devices/{which:regex(^(un)?assigned$)}", (string which, HttpRequest request) =>
-            Page(Devices().Where(d => All("tree-nodes").Any(n => Ids(n["deviceIds"]).Contains(G(d["id"]))) == (which == "assigned")), request));
+            Page(Devices().Where(d => All("tree-nodes").Any(n => Ids(n["deviceIds"]).Contains(Id(d["id"]))) == (which == "assigned")), request));
         app.MapPost("api/devices/by-node-and-tag/{excluded:regex(^excluded$)?}", (string? excluded, HttpRequest request, JsonObject filter) =>
             Page(Devices().Where(d => InNodesAndTags(d, filter) == (excluded == null)), request));
-        app.MapPost("api/devices/by-ids", (List<Guid> ids) => Ok(Arr(Devices().Where(d => ids.Contains(G(d["id"]))))));
+        app.MapPost("api/devices/by-ids", (List<Guid> ids) => Ok(Arr(Devices().Where(d => ids.Contains(Id(d["id"]))))));
         app.MapPost("api/devices/simple", (JsonObject filter) => Ok(Arr(Devices().Where(d => InNodesAndTags(d, filter)).Select(d => Pick(d, "id", "name", "deviceType")))));
         app.MapGet("api/devices/tags", () => Ok(Arr(All("tags").Select(t => Pick(t, "id", "name")))));
         app.MapGet("api/devices/licensed-counts", () => Ok(new JsonObject
@@ -142,7 +142,7 @@ public static class EntityManagementServer
         });
 
         app.MapGet("api/tree-nodes/{view:regex(^(full|expanded)$)}", (string view) =>
-            Ok(Arr(All("tree-nodes").Where(n => G(n["parentId"]) == Guid.Empty).Select(n => Node(n, view == "expanded")))));
+            Ok(Arr(All("tree-nodes").Where(n => Id(n["parentId"]) == Guid.Empty).Select(n => Node(n, view == "expanded")))));
         app.MapGet("api/tree-nodes/{id:guid}/devices", (Guid id, HttpRequest request) => Find("tree-nodes", id) is { } x
             ? Page(NodeDevices(x), request) : missing);
         app.MapPut("api/tree-nodes/{id:guid}/members", (Guid id, JsonObject body) => Set("tree-nodes", id, x => x["deviceIds"] = body["deviceIds"]?.DeepClone()));
@@ -164,8 +164,8 @@ public static class EntityManagementServer
     static bool NameHas(JsonObject item, string? text) => string.IsNullOrEmpty(text) || (item["name"]?.ToString() ?? "").Contains(text, StringComparison.OrdinalIgnoreCase);
     static bool Inside(JsonNode? point, JsonNode? southWest, JsonNode? northEast) => point != null && southWest != null && northEast != null
         && new[] { "latitude", "longitude" }.All(k => (double)point[k]! >= (double)southWest[k]! && (double)point[k]! <= (double)northEast[k]!);
-    static Guid G(JsonNode? node) => Guid.TryParse(node?.ToString(), out var id) ? id : Guid.Empty;
-    static List<Guid> Ids(JsonNode? node) => node is JsonArray array ? array.Select(G).ToList() : [];
+    static Guid Id(JsonNode? node) => Guid.TryParse(node?.ToString(), out var id) ? id : Guid.Empty;
+    static List<Guid> Ids(JsonNode? node) => node is JsonArray array ? array.Select(Id).ToList() : [];
     static JsonArray Arr(IEnumerable<JsonNode> items) => new(items.ToArray<JsonNode?>());
     static JsonObject Pick(JsonObject item, params string[] names) => new(names.Where(item.ContainsKey).Select(n => KeyValuePair.Create(n, item[n]?.DeepClone())));
     static JsonObject With(JsonObject item, string name, JsonNode? value)
